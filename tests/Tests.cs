@@ -6,4 +6,9 @@ public class Tests {
 	public void OtherPathMapsToNoWorkflow() {
 		Assert.Null(MapFilePathToActivity("main.xaml"));
 	}
+
+	[Fact]
+	public void MainXamlMapsToMain() {
+		Assert.IsType<text_reader.Main>(MapFilePathToActivity("Main.xaml"));
+	}
 }
